@@ -46,6 +46,7 @@ namespace ZalleDor
 			Controls.Add(btnLog);
 			AcceptButton = btnLog;
 			MainWorker.LoadSections(pnlSections);
+			MainWorker.ReadLog();
 
 			cboBand.SelectedItem = Variables.currentBand;
 			cboMode.SelectedItem = Variables.currentMode;
@@ -74,6 +75,7 @@ namespace ZalleDor
 		{
 			string band = Variables.currentBand, mode = RigInterface.PH_CWorDig(Variables.currentMode);
 			string exchange = txtExchange.Text.Trim(), county = txtCounty.Text.Trim();
+			MainWorker.AppendLog(Variables.currentBand, Variables.currentMode, exchange, county);
 			OtherMultiplierLists.AddSingleToList(band, mode, exchange, this, lstDX);
 			OtherMultiplierLists.ColorSectionsSingle(this, exchange);
 			OtherMultiplierLists.AddSingleToListCounties(band, mode, county, this, lstCountiesWorked);

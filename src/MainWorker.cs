@@ -5,13 +5,15 @@ using System.Windows.Forms;
 namespace ZalleDor
 {
 	/// <summary>
-	/// the section labels of the main window
+	/// the section labels of the main window and the log of contacts
 	/// </summary>
 	internal class MainWorker
 	{
 		public static string[] lblSecAbbr = new string[0];
 		public static Label[] lblSecCtl = new Label[0];
 		public static int SectionCounter = 0;
+		// one contact a line: band,mode,exchange,county
+		private const string LogFile = "log.txt";
 
 		/// <summary>
 		/// reads sections.txt beside the program and puts one label a section on the parent, in the remaining colour
@@ -28,6 +30,30 @@ namespace ZalleDor
 				lblSecCtl[i].AutoSize = true;
 				lblSecCtl[i].ForeColor = Variables.MultiplierColorRemaining;
 				parent.Controls.Add(lblSecCtl[i]);
+			}
+		}
+
+		/// <summary>
+		/// appends a contact to the log in the working folder
+		/// </summary>
+		public static void AppendLog(string band, string mode, string exchange, string county)
+		{
+			File.AppendAllText(LogFile, band + "," + mode + "," + exchange + "," + county + Environment.NewLine);
+		}
+
+		/// <summary>
+		/// clears the multiplier lists and rebuilds them from the contacts in the log, where there is one
+		/// </summary>
+		public static void ReadLog()
+		{
+			OtherMultiplierLists.ClearMultiplierLists();
+			if (!File.Exists(LogFile)) { return; }
+			foreach (string line in File.ReadAllLines(LogFile))
+			{
+				string[] fields = line.Split(',');
+				string mode = RigInterface.PH_CWorDig(fields[1]);
+				OtherMultiplierLists.AddToList(fields[0], mode, fields[2]);
+				OtherMultiplierLists.AddToListCounty(fields[0], mode, fields[3]);
 			}
 		}
 	}

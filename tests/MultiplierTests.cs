@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -12,9 +13,12 @@ namespace ZalleDor.Tests
 	public class MultiplierTests : IDisposable
 	{
 		private MainForm form;
+		// each test logs into a working folder of its own
+		private string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 
 		public MultiplierTests()
 		{
+			Environment.CurrentDirectory = folder;
 			OtherMultiplierLists.ClearMultiplierLists();
 			Variables.currentBand = "20";
 			Variables.currentMode = "USB";
@@ -23,6 +27,8 @@ namespace ZalleDor.Tests
 		public void Dispose()
 		{
 			if (form != null) { form.Dispose(); }
+			Environment.CurrentDirectory = Path.GetTempPath();
+			Directory.Delete(folder, true);
 		}
 
 		private MainForm OpenForm()
@@ -106,6 +112,35 @@ namespace ZalleDor.Tests
 			Assert.Equal(new[] { "BEL", "CAR" }, Items(f.lstCountiesWorked));
 			Assert.Equal(8, f.lstCountiesRemain.Items.Count);
 			Assert.True(Worked("NH"));
+		}
+
+		[Fact]
+		public void J4_NewStartRebuildsTheListsFromTheLog()
+		{
+			MainForm f = OpenForm();
+			f.cboBand.SelectedItem = "40";
+			f.cboMode.SelectedItem = "CW";
+			Log(f, "VT", "STR");
+			f.cboBand.SelectedItem = "20";
+			f.cboMode.SelectedItem = "USB";
+			Log(f, "NH", "BEL");
+			Log(f, "ITALY", "CAR");
+			f.Dispose();
+
+			// as a new run of the program: nothing kept but the log
+			OtherMultiplierLists.ClearMultiplierLists();
+			f = OpenForm();
+			Assert.Equal(new[] { "ITALY" }, Items(f.lstDX));
+			Assert.Equal(new[] { "BEL", "CAR" }, Items(f.lstCountiesWorked));
+			Assert.Equal(8, f.lstCountiesRemain.Items.Count);
+			Assert.True(Worked("NH"));
+			Assert.False(Worked("VT"));
+			Assert.Equal("Multipliers: 3", f.lblTotal.Text);
+
+			f.cboBand.SelectedItem = "40";
+			f.cboMode.SelectedItem = "CW";
+			Assert.Equal(new[] { "STR" }, Items(f.lstCountiesWorked));
+			Assert.True(Worked("VT"));
 		}
 
 		[Fact]
