@@ -75,7 +75,7 @@ namespace ZalleDor
 		{
 			string band = Variables.currentBand, mode = RigInterface.PH_CWorDig(Variables.currentMode);
 			string exchange = txtExchange.Text.Trim(), county = txtCounty.Text.Trim();
-			MainWorker.AppendLog(Variables.currentBand, Variables.currentMode, exchange, county);
+			MainWorker.AppendLog(band, Variables.currentMode, exchange, county);
 			OtherMultiplierLists.AddSingleToList(band, mode, exchange, this, lstDX);
 			OtherMultiplierLists.ColorSectionsSingle(this, exchange);
 			OtherMultiplierLists.AddSingleToListCounties(band, mode, county, this, lstCountiesWorked);
