@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace ZalleDor
@@ -12,7 +13,7 @@ namespace ZalleDor
 		public static string[] lblSecAbbr = new string[0];
 		public static Label[] lblSecCtl = new Label[0];
 		public static int SectionCounter = 0;
-		// one contact a line: band,mode,exchange,county
+		// one contact a line: band,mode,exchange,county; a field holding a comma or a quote is in quotes, its quotes doubled
 		private const string LogFile = "log.txt";
 
 		/// <summary>
@@ -38,7 +39,12 @@ namespace ZalleDor
 		/// </summary>
 		public static void AppendLog(string band, string mode, string exchange, string county)
 		{
-			File.AppendAllText(LogFile, band + "," + mode + "," + exchange + "," + county + Environment.NewLine);
+			File.AppendAllText(LogFile, band + "," + mode + "," + LogField(exchange) + "," + LogField(county) + Environment.NewLine);
+		}
+
+		private static string LogField(string value)
+		{
+			return value.Contains(",") || value.Contains("\"") ? "\"" + value.Replace("\"", "\"\"") + "\"" : value;
 		}
 
 		/// <summary>
@@ -50,7 +56,13 @@ namespace ZalleDor
 			if (!File.Exists(LogFile)) { return; }
 			foreach (string line in File.ReadAllLines(LogFile))
 			{
-				string[] fields = line.Split(',');
+				// fields part at commas outside quotes; a field the line lacks reads as empty
+				string[] fields = { "", "", "", "" };
+				MatchCollection matches = Regex.Matches(line + ",", "(?:\"((?:[^\"]|\"\")*)\"|([^,]*)),");
+				for (int i = 0; i < matches.Count && i < fields.Length; i++)
+				{
+					fields[i] = matches[i].Groups[1].Success ? matches[i].Groups[1].Value.Replace("\"\"", "\"") : matches[i].Groups[2].Value;
+				}
 				string mode = RigInterface.PH_CWorDig(fields[1]);
 				OtherMultiplierLists.AddToList(fields[0], mode, fields[2]);
 				OtherMultiplierLists.AddToListCounty(fields[0], mode, fields[3]);

@@ -121,11 +121,14 @@ namespace ZalleDor.Tests
 			f.cboBand.SelectedItem = "40";
 			f.cboMode.SelectedItem = "CW";
 			Log(f, "VT", "STR");
+			Log(f, "ITALY, SICILY", "MER");
 			f.cboBand.SelectedItem = "20";
 			f.cboMode.SelectedItem = "USB";
 			Log(f, "NH", "BEL");
 			Log(f, "ITALY", "CAR");
 			f.Dispose();
+			// a line cut short, as by a hand edit
+			File.AppendAllText("log.txt", "40,CW,ME" + Environment.NewLine);
 
 			// as a new run of the program: nothing kept but the log
 			OtherMultiplierLists.ClearMultiplierLists();
@@ -135,12 +138,14 @@ namespace ZalleDor.Tests
 			Assert.Equal(8, f.lstCountiesRemain.Items.Count);
 			Assert.True(Worked("NH"));
 			Assert.False(Worked("VT"));
-			Assert.Equal("Multipliers: 3", f.lblTotal.Text);
+			Assert.Equal("Multipliers: 4", f.lblTotal.Text);
 
 			f.cboBand.SelectedItem = "40";
 			f.cboMode.SelectedItem = "CW";
-			Assert.Equal(new[] { "STR" }, Items(f.lstCountiesWorked));
+			Assert.Equal(new[] { "ITALY, SICILY" }, Items(f.lstDX));
+			Assert.Equal(new[] { "STR", "MER" }, Items(f.lstCountiesWorked));
 			Assert.True(Worked("VT"));
+			Assert.True(Worked("ME"));
 		}
 
 		[Fact]
