@@ -1699,7 +1699,7 @@ namespace ZalleDor
 
 		for (int cnt = 0; cnt < lWorked.Items.Count; cnt++)
 		{
-			string t = (string)lWorked.Items[cnt].ToString().Trim();
+			string t = lWorked.Items[cnt].ToString().Trim();
 			if (t.Length > 0)
 			{
 				int ln = lRemain.FindStringExact(t);
