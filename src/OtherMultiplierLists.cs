@@ -1621,9 +1621,9 @@ namespace ZalleDor
 			case "70":
 				if (lastMode == "PH")
 				{
-					foreach (string k1 in OtherMultipliersSections70PH)
+					foreach (string k in OtherMultipliersSections70PH)
 					{
-						ColorSectionsSingle(f, k1);
+						ColorSectionsSingle(f, k);
 					}
 				}
 				if (lastMode == "CW")
