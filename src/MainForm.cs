@@ -70,7 +70,7 @@ namespace ZalleDor
 			Controls.Add(c);
 		}
 
-		// J1 and J2: log a contact's exchange and county
+		// logs a contact's exchange and county
 		private void btnLog_Click(object sender, EventArgs e)
 		{
 			string band = Variables.currentBand, mode = RigInterface.PH_CWorDig(Variables.currentMode);
@@ -86,7 +86,7 @@ namespace ZalleDor
 			txtExchange.Focus();
 		}
 
-		// J3: change band or mode
+		// the band or mode changed
 		private void cboBand_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			Variables.currentBand = cboBand.Text;

@@ -57,7 +57,7 @@ namespace ZalleDor.Tests
 		}
 
 		[Fact]
-		public void J1_LoggedExchangeListsDxOnceAndColoursSection()
+		public void LoggedExchangeListsDxOnceAndColoursSection()
 		{
 			MainForm f = OpenForm();
 			Log(f, "NH", "");
@@ -72,7 +72,7 @@ namespace ZalleDor.Tests
 		}
 
 		[Fact]
-		public void J2_LoggedCountyJoinsWorkedLeavesRemainingAndCountsPerBandAndMode()
+		public void LoggedCountyJoinsWorkedLeavesRemainingAndCountsPerBandAndMode()
 		{
 			MainForm f = OpenForm();
 			Log(f, "", "BEL");
@@ -89,7 +89,7 @@ namespace ZalleDor.Tests
 		}
 
 		[Fact]
-		public void J3_ChangingBandOrModeShowsWhatWasWorkedThere()
+		public void ChangingBandOrModeShowsWhatWasWorkedThere()
 		{
 			MainForm f = OpenForm();
 			Log(f, "NH", "BEL");
@@ -115,7 +115,7 @@ namespace ZalleDor.Tests
 		}
 
 		[Fact]
-		public void J4_NewStartRebuildsTheListsFromTheLog()
+		public void NewStartRebuildsTheListsFromTheLog()
 		{
 			MainForm f = OpenForm();
 			f.cboBand.SelectedItem = "40";
